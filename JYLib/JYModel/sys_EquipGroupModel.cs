@@ -1,0 +1,16 @@
+using System;
+
+namespace JYModel
+{
+    /// <summary>
+    /// 区域（表 sys_EquipGroup）
+    /// </summary>
+    public class sys_EquipGroupModel
+    {
+        public int ID { get; set; }
+        public string Name { get; set; } = "";
+        public string Remark { get; set; } = "";
+        public string ScreenStyle { get; set; } = "";
+        public DateTime CreateDate { get; set; }
+    }
+}
