@@ -9,11 +9,7 @@ using WeifenLuo.WinFormsUI.Docking;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraEditors.Filtering.Templates;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraTab;
 using DevExpress.Utils;
 using JYBLL;
 namespace sysUser

@@ -7,7 +7,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
 
 
