@@ -1,7 +1,4 @@
-using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
-using DevExpress.Skins;
-using DevExpress.UserSkins;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraBars.Ribbon;
@@ -59,6 +56,14 @@ namespace ELTEZO
                 // The localizer is set before the menu is built, so the skin gallery created in
                 // LoadMainmenu uses it.
                 BarLocalizer.Active = new CastorBarLocalizer();
+                // The skin saved by the gallery is made current before the gallery is built, so
+                // it shows checked; the saved ribbon style is restored too.
+                string stylefile = Application.StartupPath + "\\Config\\Style.ini";
+                if (File.Exists(stylefile))
+                {
+                    UserLookAndFeel.Default.SetSkinStyle(ReadStyleName(stylefile));
+                }
+                GetRibbonStyle();
                 using (Log.InfoCall())
                 {
                     // With showdefault true, modules marked IsAutoLoad open as soon as their
@@ -448,7 +453,7 @@ namespace ELTEZO
             {
                 pro.StartInfo.UseShellExecute = false;
                 // The path is relative to the working directory, not to StartupPath.
-                pro.StartInfo.FileName = "JYPlug-in\\TracerX-Viewer.exe";
+                pro.StartInfo.FileName = Path.Combine("JYPlug-in", "TracerX-Viewer.exe");
                 pro.StartInfo.CreateNoWindow = true;
                 pro.Start();
             }

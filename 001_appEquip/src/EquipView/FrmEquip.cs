@@ -189,7 +189,7 @@ namespace appEquip.EquipView
             {
                 case "0":
                     mpicedit.Image = mimglist.Images[0];
-                    this.Text = "添加区域";
+                    this.Text = "添加设备";
                     break;
                 case "1":
                     mpicedit.Image = mimglist.Images[1];

@@ -1,0 +1,133 @@
+namespace ELTEZO.View
+{
+    partial class FrmPassword
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.txtOldPassword = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.txtNewPassword = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.txtNewPassword2 = new DevExpress.XtraEditors.TextEdit();
+            this.btnOK = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOldPassword.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNewPassword.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNewPassword2.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(20, 23);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Text = "原密码:";
+            // 
+            // txtOldPassword
+            // 
+            this.txtOldPassword.Location = new System.Drawing.Point(100, 20);
+            this.txtOldPassword.Name = "txtOldPassword";
+            this.txtOldPassword.Properties.PasswordChar = '*';
+            this.txtOldPassword.Size = new System.Drawing.Size(160, 20);
+            this.txtOldPassword.TabIndex = 0;
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(20, 55);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Text = "新密码:";
+            // 
+            // txtNewPassword
+            // 
+            this.txtNewPassword.Location = new System.Drawing.Point(100, 52);
+            this.txtNewPassword.Name = "txtNewPassword";
+            this.txtNewPassword.Properties.PasswordChar = '*';
+            this.txtNewPassword.Size = new System.Drawing.Size(160, 20);
+            this.txtNewPassword.TabIndex = 1;
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(20, 87);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Text = "再次输入:";
+            // 
+            // txtNewPassword2
+            // 
+            this.txtNewPassword2.Location = new System.Drawing.Point(100, 84);
+            this.txtNewPassword2.Name = "txtNewPassword2";
+            this.txtNewPassword2.Properties.PasswordChar = '*';
+            this.txtNewPassword2.Size = new System.Drawing.Size(160, 20);
+            this.txtNewPassword2.TabIndex = 2;
+            // 
+            // btnOK
+            // 
+            this.btnOK.Location = new System.Drawing.Point(40, 124);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(75, 23);
+            this.btnOK.TabIndex = 3;
+            this.btnOK.Text = "确定";
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(165, 124);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 4;
+            this.btnCancel.Text = "取消";
+            // 
+            // FrmPassword
+            // 
+            this.AcceptButton = this.btnOK;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(300, 169);
+            this.Controls.Add(this.txtOldPassword);
+            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.txtNewPassword);
+            this.Controls.Add(this.labelControl2);
+            this.Controls.Add(this.txtNewPassword2);
+            this.Controls.Add(this.labelControl3);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnCancel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FrmPassword";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "修改密码";
+            ((System.ComponentModel.ISupportInitialize)(this.txtOldPassword.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNewPassword.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNewPassword2.Properties)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.TextEdit txtOldPassword;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.TextEdit txtNewPassword;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.TextEdit txtNewPassword2;
+        private DevExpress.XtraEditors.SimpleButton btnOK;
+        private DevExpress.XtraEditors.SimpleButton btnCancel;
+    }
+}
