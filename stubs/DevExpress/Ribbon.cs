@@ -114,6 +114,9 @@ namespace DevExpress.XtraBars.Ribbon
         public int MaxItemId { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+        // The ribbon keeps the height that shows its groups, whatever size the designer gives it.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+            => base.SetBoundsCore(x, y, width, 130, specified);
     }
 
     public class RibbonPage
@@ -196,6 +199,9 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public RibbonStatusBar()
         {
+            // Items wrap onto more lines rather than being cut off at the window's edge.
+            LayoutStyle = ToolStripLayoutStyle.Flow;
+            Font = DefaultFont;
             ItemLinks.Changed = () =>
             {
                 Items.Clear();
