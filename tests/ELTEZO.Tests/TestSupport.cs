@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using JYCommon;
+using JYMethord;
+using Xunit;
+
+// The forms share static state (LoginUser, SysRun, the database file), so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ELTEZO.Tests
+{
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        public static T Get<T>(object owner, string field)
+        {
+            Type t = owner as Type ?? owner.GetType();
+            for (; t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(field, Any);
+                if (fi != null) return (T)fi.GetValue(owner is Type ? null : owner);
+            }
+            throw new MissingFieldException(field);
+        }
+
+        public static object Call(object owner, string method, params object[] args)
+        {
+            MethodInfo mi = owner.GetType().GetMethods(Any).First(m => m.Name == method && m.GetParameters().Length == args.Length);
+            try { return mi.Invoke(owner, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>A fresh seeded database, caches and images, signed in as the seeded admin.</summary>
+        public static void FreshDb()
+        {
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            if (File.Exists(SQLiteHelper.DbFile)) File.Delete(SQLiteHelper.DbFile);
+            SQLiteHelper.CreateDatabase();
+            AppImageInfo.Initializer();
+            SysRun.Init();
+            LoginUser.UserID = 1;
+            LoginUser.Authority = 0;
+            LoginUser.WorkBeginTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+        }
+    }
+
+    /// <summary>
+    /// Answers the message boxes that the code shows (OK, keeping their texts) and runs an action
+    /// on a modal dialog when it opens, as a user would.
+    /// </summary>
+    sealed class Answerer : IDisposable
+    {
+        readonly Timer timer = new Timer { Interval = 30 };
+        readonly Dictionary<Type, Action<Form>> dialogs = new Dictionary<Type, Action<Form>>();
+        readonly HashSet<Form> seen = new HashSet<Form>();
+        public readonly List<string> Messages = new List<string>();
+
+        public Answerer()
+        {
+            timer.Tick += Tick;
+            timer.Start();
+        }
+
+        public Answerer On<T>(Action<T> act) where T : Form
+        {
+            dialogs[typeof(T)] = f => act((T)f);
+            return this;
+        }
+
+        void Tick(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add(Ui.Get<string>(f, "msgbox_text"));
+                    f.DialogResult = DialogResult.OK;
+                }
+                else if (f.Visible && f.Modal && dialogs.ContainsKey(f.GetType()) && seen.Add(f))
+                {
+                    dialogs[f.GetType()](f);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+}
