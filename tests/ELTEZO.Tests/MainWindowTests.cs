@@ -55,19 +55,6 @@ namespace ELTEZO.Tests
 
         int Tabs { get { return Ui.Get<TabControl>(Ui.Get<DockPanel>(main, "dockPanel"), "tabs").TabPages.Count; } }
 
-        static DialogResult SignIn(string name, string password, Answerer answerer)
-        {
-            using (var login = new FrmLogin())
-            {
-                login.Show();
-                Ui.Get<TextEdit>(login, "txtName").Text = name;
-                Ui.Get<TextEdit>(login, "txtPassword").Text = password;
-                Ui.Get<SimpleButton>(login, "btnOK").PerformClick();
-                Application.DoEvents();
-                return login.DialogResult;
-            }
-        }
-
         [Fact]
         public void SignInNeedsAnEnabledUserAndTheStoredPassword()
         {
@@ -75,12 +62,12 @@ namespace ELTEZO.Tests
             LoginUser.UserID = 0;
             using (var answerer = new Answerer())
             {
-                Assert.NotEqual(DialogResult.OK, SignIn("admin", "wrong", answerer));
-                Assert.NotEqual(DialogResult.OK, SignIn("op", "pw", answerer));
-                Assert.NotEqual(DialogResult.OK, SignIn("nobody", "", answerer));
+                Assert.NotEqual(DialogResult.OK, Ui.SignIn("admin", "wrong"));
+                Assert.NotEqual(DialogResult.OK, Ui.SignIn("op", "pw"));
+                Assert.NotEqual(DialogResult.OK, Ui.SignIn("nobody", ""));
                 Assert.Equal(3, answerer.Messages.Count);
                 Assert.Equal(0, LoginUser.UserID);
-                Assert.Equal(DialogResult.OK, SignIn("admin", "admin", answerer));
+                Assert.Equal(DialogResult.OK, Ui.SignIn("admin", "admin"));
             }
             Assert.Equal(1, LoginUser.UserID);
             Assert.Equal(0, LoginUser.Authority);
@@ -162,8 +149,8 @@ namespace ELTEZO.Tests
                     }
                 }
                 Assert.Equal(new[] { "原密码错误", "新密码不能为空，两次输入必须一致", "修改成功" }, answerer.Messages);
-                Assert.NotEqual(DialogResult.OK, SignIn("admin", "admin", answerer));
-                Assert.Equal(DialogResult.OK, SignIn("admin", "new1", answerer));
+                Assert.NotEqual(DialogResult.OK, Ui.SignIn("admin", "admin"));
+                Assert.Equal(DialogResult.OK, Ui.SignIn("admin", "new1"));
             }
         }
 

@@ -5,7 +5,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using JYCommon;
+using JYKernel;
 using JYMethord;
+using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
 // The forms share static state (LoginUser, SysRun, the database file), so tests run one at a time.
@@ -35,6 +37,20 @@ namespace ELTEZO.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>Signs in through FrmLogin as a user would; message boxes need an Answerer.</summary>
+        public static DialogResult SignIn(string name, string password)
+        {
+            using (var login = new ELTEZO.View.FrmLogin())
+            {
+                login.Show();
+                Get<DevExpress.XtraEditors.TextEdit>(login, "txtName").Text = name;
+                Get<DevExpress.XtraEditors.TextEdit>(login, "txtPassword").Text = password;
+                Get<DevExpress.XtraEditors.SimpleButton>(login, "btnOK").PerformClick();
+                Application.DoEvents();
+                return login.DialogResult;
+            }
+        }
+
         /// <summary>A fresh seeded database, caches and images, signed in as the seeded admin.</summary>
         public static void FreshDb()
         {
@@ -43,9 +59,36 @@ namespace ELTEZO.Tests
             SQLiteHelper.CreateDatabase();
             AppImageInfo.Initializer();
             SysRun.Init();
+            SysRun.Start();
             LoginUser.UserID = 1;
             LoginUser.Authority = 0;
             LoginUser.WorkBeginTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+        }
+    }
+
+    /// <summary>Opens modules as FrmMain.Dll_Load does: loaded from JYPlug-in and shown as tabs of a DockPanel.</summary>
+    sealed class ModuleHost : IDisposable
+    {
+        readonly Form host = new Form();
+        readonly DockPanel panel = new DockPanel { Dock = DockStyle.Fill };
+
+        public ModuleHost()
+        {
+            host.Controls.Add(panel);
+            host.Show();
+        }
+
+        public Form Open(string dll, string caption)
+        {
+            IPugins pugins = CPUtility.LoadDll(dll);
+            pugins.Show(panel, DockState.Document, caption, new string[0]);
+            Application.DoEvents();
+            return Ui.Get<Form>(pugins, pugins is CFormPugins ? "form" : "f");
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
         }
     }
 
@@ -58,6 +101,7 @@ namespace ELTEZO.Tests
         readonly Timer timer = new Timer { Interval = 30 };
         readonly Dictionary<Type, Action<Form>> dialogs = new Dictionary<Type, Action<Form>>();
         readonly HashSet<Form> seen = new HashSet<Form>();
+        Exception error;
         public readonly List<string> Messages = new List<string>();
 
         public Answerer()
@@ -83,7 +127,14 @@ namespace ELTEZO.Tests
                 }
                 else if (f.Visible && f.Modal && dialogs.ContainsKey(f.GetType()) && seen.Add(f))
                 {
-                    dialogs[f.GetType()](f);
+                    // Posted, so that the timer answers the message boxes that the action opens; a
+                    // failed action closes the dialog and fails the test when the answerer ends.
+                    Form dialog = f;
+                    dialog.BeginInvoke(new Action(() =>
+                    {
+                        try { dialogs[dialog.GetType()](dialog); }
+                        catch (Exception ex) { error = ex; dialog.Close(); }
+                    }));
                 }
             }
         }
@@ -91,6 +142,7 @@ namespace ELTEZO.Tests
         public void Dispose()
         {
             timer.Dispose();
+            if (error != null) throw error;
         }
     }
 }
