@@ -349,13 +349,13 @@ namespace ELTEZO
         }
         private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Answering Yes ends the whole application, not just this form. No cancels the close.
+            // Answering Yes closes this main form, which ends the whole application. No cancels the
+            // close.
             DialogResult dr = MessageBox.Show("Do you want to quit this system?", "System Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.Yes)
             {
                 e.Cancel = false;
                 Log.Info("系统退出");
-                Application.Exit();
             }
             else
             {

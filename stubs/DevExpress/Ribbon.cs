@@ -93,7 +93,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl()
         {
             Dock = DockStyle.Top;
-            Height = 130;
+            Height = 148;
             Controls.Add(tabs);
             Pages.Changed = () =>
             {
@@ -116,7 +116,7 @@ namespace DevExpress.XtraBars.Ribbon
         public void EndInit() { }
         // The ribbon keeps the height that shows its groups, whatever size the designer gives it.
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-            => base.SetBoundsCore(x, y, width, 130, specified);
+            => base.SetBoundsCore(x, y, width, 148, specified);
     }
 
     public class RibbonPage
@@ -124,7 +124,7 @@ namespace DevExpress.XtraBars.Ribbon
         internal readonly TabPage Tab = new TabPage();
         public RibbonPage()
         {
-            var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
+            var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
             Tab.Controls.Add(flow);
             Groups.Changed = () =>
             {
