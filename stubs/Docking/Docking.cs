@@ -79,13 +79,11 @@ namespace WeifenLuo.WinFormsUI.Docking
         readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill, Visible = false };
         readonly Button closeButton = new Button
         {
-            Text = "x", Font = new Font(FontFamily.GenericSansSerif, 7f), Size = new Size(20, 20),
-            Anchor = AnchorStyles.Top | AnchorStyles.Right, Visible = false
+            Text = "x", Font = new Font(FontFamily.GenericSansSerif, 7f), Size = new Size(20, 20), Visible = false
         };
 
         public DockPanel()
         {
-            closeButton.Location = new Point(Width - closeButton.Width, 0);
             closeButton.Click += delegate
             {
                 DockContent front = tabs.SelectedTab == null ? null : tabs.SelectedTab.Tag as DockContent;
@@ -93,6 +91,12 @@ namespace WeifenLuo.WinFormsUI.Docking
             };
             Controls.Add(closeButton);
             Controls.Add(tabs);
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            closeButton.Location = new Point(Width - closeButton.Width, 0);
+            base.OnLayout(e);
         }
 
         public DocumentStyle DocumentStyle { get; set; }
