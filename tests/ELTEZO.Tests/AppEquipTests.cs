@@ -130,7 +130,7 @@ namespace ELTEZO.Tests
 
             using (new Answerer().On<FrmArea>(f => Ui.Get<SimpleButton>(f, "btnOK").PerformClick()))
                 Click(form, "bbtnAreaDelete");
-            Assert.Equal(0, areas.Items.Count);
+            Assert.Empty(areas.Items);
         }
 
         [Fact]

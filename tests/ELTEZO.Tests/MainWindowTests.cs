@@ -133,6 +133,23 @@ namespace ELTEZO.Tests
         }
 
         [Fact]
+        public void ExitAsksOnceAndClosesOnlyOnYes()
+        {
+            ShowMain();
+            using (var answerer = new Answerer { Answer = DialogResult.No })
+            {
+                Button("退出").PerformClick();
+                Assert.False(main.IsDisposed);
+            }
+            using (var answerer = new Answerer { Answer = DialogResult.Yes })
+            {
+                Button("退出").PerformClick();
+                Assert.True(main.IsDisposed);
+                Assert.Equal(new[] { "Do you want to quit this system?" }, answerer.Messages);
+            }
+        }
+
+        [Fact]
         public void PasswordChangeNeedsTheOldPasswordAndThenSignsInWithTheNewOne()
         {
             using (var answerer = new Answerer())

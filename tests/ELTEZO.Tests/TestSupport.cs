@@ -103,6 +103,8 @@ namespace ELTEZO.Tests
         readonly HashSet<Form> seen = new HashSet<Form>();
         Exception error;
         public readonly List<string> Messages = new List<string>();
+        /// <summary>The answer to the next message box; the ones after it get OK.</summary>
+        public DialogResult Answer = DialogResult.OK;
 
         public Answerer()
         {
@@ -123,7 +125,8 @@ namespace ELTEZO.Tests
                 if (f.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add(Ui.Get<string>(f, "msgbox_text"));
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = Answer;
+                    Answer = DialogResult.OK;
                 }
                 else if (f.Visible && f.Modal && dialogs.ContainsKey(f.GetType()) && seen.Add(f))
                 {
