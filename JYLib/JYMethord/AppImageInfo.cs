@@ -12,8 +12,8 @@ namespace JYMethord
     public static class AppImageInfo
     {
         private static readonly Logger Log = Logger.GetLogger("AppImageInfo");
-        public static Dictionary<string, Image> DicImage = Load("Menu");
-        public static Dictionary<string, Image> DicStatusImage = Load("Status");
+        public static Dictionary<string, Image> DicImage = new Dictionary<string, Image>();
+        public static Dictionary<string, Image> DicStatusImage = new Dictionary<string, Image>();
 
         /// <summary>
         /// 重新读取全部图标
