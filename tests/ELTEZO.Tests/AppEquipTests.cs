@@ -45,11 +45,6 @@ namespace ELTEZO.Tests
             return Ui.Get<ListView>(form, "vlistEquip").Items.Cast<ListViewItem>().Select(i => i.Text + ":" + i.ImageKey).ToArray();
         }
 
-        static void Click(Form form, string item)
-        {
-            Ui.Get<BarItem>(form, item).PerformClick();
-        }
-
         /// <summary>Waits for SysRun's worker to reload the caches that the dialogs read.</summary>
         static void WaitFor(Func<bool> done)
         {
@@ -100,7 +95,7 @@ namespace ELTEZO.Tests
             AddEquip("灯1");
             Form form = host.Open("appEquip", "区域设备");
             Ui.Get<ListView>(form, "vlistEquip").Items[0].Selected = true;
-            Click(form, "bbtnEquipOprOpen");
+            Ui.Click(form, "bbtnEquipOprOpen");
             Assert.Equal(new[] { "灯1:灯-开.png" }, Icons(form));
             Assert.Contains("吸合：灯1", Ui.Get<TextBox>(form, "txtDebug").Text);
 
@@ -109,7 +104,7 @@ namespace ELTEZO.Tests
             form = host.Open("appEquip", "区域设备");
             Assert.Equal(new[] { "灯1:灯-开.png" }, Icons(form));
             Ui.Get<ListView>(form, "vlistEquip").Items[0].Selected = true;
-            Click(form, "bbtnEquipOprClose");
+            Ui.Click(form, "bbtnEquipOprClose");
             Assert.Equal(new[] { "灯1:灯-关.png" }, Icons(form));
             Assert.Contains("id_1\" value=\"0_", File.ReadAllText(configFile));
         }
@@ -120,16 +115,16 @@ namespace ELTEZO.Tests
             Form form = host.Open("appEquip", "区域设备");
             ListBox areas = Ui.Get<ListBox>(form, "lstArea");
             using (new Answerer().On<FrmArea>(f => { Ui.Get<TextEdit>(f, "txtName").Text = "1层"; Ui.Get<SimpleButton>(f, "btnOK").PerformClick(); }))
-                Click(form, "bbtnAreaAdd");
+                Ui.Click(form, "bbtnAreaAdd");
             Assert.Equal("1层", areas.Text);
             WaitFor(() => SysRun.DicEquipGroupInfo.ContainsKey(1));
 
             using (new Answerer().On<FrmArea>(f => { Assert.Equal("1层", Ui.Get<TextEdit>(f, "txtName").Text); Ui.Get<TextEdit>(f, "txtName").Text = "2层"; Ui.Get<SimpleButton>(f, "btnOK").PerformClick(); }))
-                Click(form, "bbtnAreaModify");
+                Ui.Click(form, "bbtnAreaModify");
             Assert.Equal("2层", areas.Text);
 
             using (new Answerer().On<FrmArea>(f => Ui.Get<SimpleButton>(f, "btnOK").PerformClick()))
-                Click(form, "bbtnAreaDelete");
+                Ui.Click(form, "bbtnAreaDelete");
             Assert.Empty(areas.Items);
         }
 
@@ -151,7 +146,7 @@ namespace ELTEZO.Tests
                     Ui.Get<ImageComboBoxEdit>(f, "cmbICOOn").SelectedIndex = 1;
                     Ui.Get<SimpleButton>(f, "btnOK").PerformClick();
                 }))
-                    Click(form, "bbtnEquipAdd");
+                    Ui.Click(form, "bbtnEquipAdd");
             }
             Assert.Equal(new[] { "灯0", "灯1" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
             WaitFor(() => SysRun.DicEquipInfo.Count == 2);
@@ -164,13 +159,13 @@ namespace ELTEZO.Tests
                 Ui.Get<TextEdit>(f, "txtName").Text = "灯9";
                 Ui.Get<SimpleButton>(f, "btnOK").PerformClick();
             }))
-                Click(form, "bbtnEquipModify");
+                Ui.Click(form, "bbtnEquipModify");
             Assert.Equal("灯9", new sys_EquipManager().GetEquipModel(2).Name);
             Assert.Equal(1, new sys_EquipManager().GetEquipModel(2).LinkMode);
 
             list.Items[0].Selected = true;
             using (new Answerer().On<FrmEquip>(f => Ui.Get<SimpleButton>(f, "btnOK").PerformClick()))
-                Click(form, "bbtnEquipDelete");
+                Ui.Click(form, "bbtnEquipDelete");
             Assert.Equal(new[] { "灯9" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
         }
 
@@ -184,28 +179,28 @@ namespace ELTEZO.Tests
             using (new Answerer().On<FrmTiming>(f =>
             {
                 GridView view = Ui.Get<GridView>(f, "advBandedGridViewList");
-                Click(f, "tsCreate");
+                Ui.Click(f, "tsCreate");
                 Ui.Get<ComboBoxEdit>(f, "cboWorkMode").SelectedIndex = 3;
                 Ui.Get<CheckEdit>(f, "chkWeek1").Checked = true;
                 Ui.Get<DateTimePicker>(f, "dtpDOTime1").Value = new DateTime(2000, 1, 1, 9, 30, 0);
                 Ui.Get<ComboBoxEdit>(f, "cboDOState1").SelectedIndex = 2;
                 Ui.Get<TextEdit>(f, "txtRemark").Text = "早";
-                Click(f, "tsSave");
+                Ui.Click(f, "tsSave");
                 Assert.Equal(1, view.DataRowCount);
 
                 view.FocusedRowHandle = 0;
                 Ui.Call(f, "gridControlList_DoubleClick", f, EventArgs.Empty);
                 Assert.Equal("早", Ui.Get<TextEdit>(f, "txtRemark").Text);
-                Click(f, "tsChange");
+                Ui.Click(f, "tsChange");
                 Ui.Get<TextEdit>(f, "txtRemark").Text = "晚";
-                Click(f, "tsSave");
+                Ui.Click(f, "tsSave");
                 Assert.Equal("晚", new sys_EquipTimingManager().GetEquipTimingModel("2", Convert.ToInt32(view.GetRowCellValue(0, "ID")))[0].Remark);
 
-                Click(f, "tsDelete");
+                Ui.Click(f, "tsDelete");
                 Assert.Equal(0, view.DataRowCount);
-                Click(f, "tsClose");
+                Ui.Click(f, "tsClose");
             }))
-                Click(form, "bbtnEquipOprTiming");
+                Ui.Click(form, "bbtnEquipOprTiming");
             Assert.Equal(0, new sys_EquipTimingManager().EquipTimingTable("1", 1).Tables[0].Rows.Count);
         }
     }

@@ -31,11 +31,6 @@ namespace ELTEZO.Tests
             host.Dispose();
         }
 
-        static void Click(Form form, string item)
-        {
-            Ui.Get<BarItem>(form, item).PerformClick();
-        }
-
         /// <summary>Double-clicks the grid row whose column has the value, as the user would.</summary>
         static void DoubleClickRow(Form form, string column, object value)
         {
@@ -56,14 +51,14 @@ namespace ELTEZO.Tests
             new sys_EquipManager().EquipExec("0", new sys_EquipModel { Name = "旧灯", GroupID = 1, Team = "东区" });
             Form form = host.Open("sysEquip", "设备信息");
             Assert.Equal(1, Rows(form));
-            Click(form, "tsCreate");
+            Ui.Click(form, "tsCreate");
             Ui.Get<TextEdit>(form, "txtName").Text = "灯2";
             Ui.Get<LookUpEdit>(form, "cboGroup").EditValue = 1L;
             Assert.Equal(new object[] { "东区" }, Ui.Get<ComboBoxEdit>(form, "cboTeam").Properties.Items.Cast<object>());
             Ui.Get<RadioGroup>(form, "radioLinkMode").EditValue = 1;
             Assert.True(Ui.Get<Panel>(form, "panelip").Visible);
             Ui.Get<TextEdit>(form, "txtip").Text = "127.0.0.1";
-            Click(form, "tsSave");
+            Ui.Click(form, "tsSave");
             Assert.Equal(2, Rows(form));
 
             Ui.Get<RadioGroup>(form, "radioLinkMode").EditValue = 0;
@@ -71,7 +66,7 @@ namespace ELTEZO.Tests
             Assert.Equal("127.0.0.1", Ui.Get<TextEdit>(form, "txtip").Text);
             Assert.Equal(1, Convert.ToInt32(Ui.Get<RadioGroup>(form, "radioLinkMode").EditValue));
             Assert.True(Ui.Get<Panel>(form, "panelip").Visible);
-            Click(form, "tsDelete");
+            Ui.Click(form, "tsDelete");
             Assert.Equal(new[] { "添加成功", "删除成功" }, answerer.Messages.Where(m => m.EndsWith("成功")));
             Assert.Equal(1, Rows(form));
         }
@@ -80,20 +75,20 @@ namespace ELTEZO.Tests
         public void SysFunctionSavesTheTypedNameAndTheRibbonShowsIt()
         {
             Form form = host.Open("sysFunction", "软件子菜单");
-            Click(form, "tsCreate");
+            Ui.Click(form, "tsCreate");
             Ui.Get<TextEdit>(form, "txtName").Text = "4报表";
             Ui.Get<TextEdit>(form, "txtFrmUrl").Text = "sysUser.dll";
             Ui.Get<TextEdit>(form, "txtSubMEnuName").Text = "3报表";
             Ui.Get<LookUpEdit>(form, "cboMenuGroupName").EditValue = 1L;
             Ui.Get<ImageComboBoxEdit>(form, "cmbICO").SelectedIndex = 0;
-            Click(form, "tsSave");
+            Ui.Click(form, "tsSave");
             Assert.Equal(6, Rows(form));
 
             DoubleClickRow(form, "Name", "4报表");
             Assert.Equal(new object[] { "sysUser.dll", "3报表", 1L }, new object[] { Ui.Get<TextEdit>(form, "txtFrmUrl").Text, Ui.Get<TextEdit>(form, "txtSubMEnuName").Text, Ui.Get<LookUpEdit>(form, "cboMenuGroupName").EditValue });
             int id = Convert.ToInt32(new sys_FunctionManager().FunctionTable("0", 0).Tables[0].Select("Name = '4报表'")[0]["ID"]);
             Assert.True(AppImageInfo.DicImage.ContainsKey(new sys_FunctionManager().GetModel(id).ICO));
-            Click(form, "tsDelete");
+            Ui.Click(form, "tsDelete");
             Assert.Equal(5, Rows(form));
         }
 
@@ -101,12 +96,12 @@ namespace ELTEZO.Tests
         public void SysUserAddsAUserWhoCanSignIn()
         {
             Form form = host.Open("sysUser", "用户信息");
-            Click(form, "tsCreate");
+            Ui.Click(form, "tsCreate");
             Ui.Get<TextEdit>(form, "txtName").Text = "op";
             Ui.Get<TextEdit>(form, "txtPassword").Text = "pw";
             Ui.Get<RadioGroup>(form, "radioGroupAuthority").SelectedIndex = 2;
             Ui.Get<RadioGroup>(form, "radioGroupStatus").SelectedIndex = 0;
-            Click(form, "tsSave");
+            Ui.Click(form, "tsSave");
             Assert.Equal(2, Rows(form));
             Assert.Equal(DialogResult.OK, Ui.SignIn("op", "pw"));
             Assert.Equal(2, LoginUser.Authority);
@@ -114,7 +109,7 @@ namespace ELTEZO.Tests
             Ui.Get<TextEdit>(form, "txtPassword").Text = "";
             DoubleClickRow(form, "Name", "op");
             Assert.Equal("pw", Ui.Get<TextEdit>(form, "txtPassword").Text);
-            Click(form, "tsDelete");
+            Ui.Click(form, "tsDelete");
             Assert.Equal(1, Rows(form));
         }
 
@@ -142,12 +137,12 @@ namespace ELTEZO.Tests
             Assert.True(root.Checked);
             Assert.Equal(new[] { "1区域设备" }, root.Nodes.Where(n => n.Checked).Select(n => n.GetValue("Name").ToString()));
 
-            Click(form, "tsChange");
+            Ui.Click(form, "tsChange");
             functions.SetNodeCheckedByUser(function("1区域设备"), false);
             Assert.False(root.Checked);
             functions.SetNodeCheckedByUser(function("2用户信息"), true);
             Assert.True(root.Checked);
-            Click(form, "tsSave");
+            Ui.Click(form, "tsSave");
             Assert.Equal(new long[] { 4 }, new sys_RoleManager().RoleTable("B", 2).Tables[0].Rows.Cast<DataRow>().Select(r => (long)r["FunctionID"]));
             Assert.Equal(5, new sys_RoleManager().RoleTable("B", 0).Tables[0].Rows.Count);
         }

@@ -37,6 +37,12 @@ namespace ELTEZO.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>Clicks a toolbar item of the form as the user would.</summary>
+        public static void Click(Form form, string item)
+        {
+            Get<DevExpress.XtraBars.BarItem>(form, item).PerformClick();
+        }
+
         /// <summary>Signs in through FrmLogin as a user would; message boxes need an Answerer.</summary>
         public static DialogResult SignIn(string name, string password)
         {
