@@ -115,7 +115,8 @@ namespace appEquip
         }
 
         /// <summary>
-        /// Opens one of the module's dialogs; afterwards the caches are reloaded and the lists are
+        /// Opens one of the module's dialogs, unless it already closed itself (FrmTiming refuses
+        /// authority 2 and above in its constructor); afterwards the caches are reloaded and the lists are
         /// read again from the database.
         /// </summary>
         private void ShowFrm(Form frm, string cmd)
@@ -123,7 +124,7 @@ namespace appEquip
             try
             {
                 CDebugInfo.LogInfo(cmd);
-                frm.ShowDialog();
+                if (!frm.IsDisposed) frm.ShowDialog();
                 SysRun.AddOprParam("Init");
                 System.Threading.Thread.Sleep(100);
                 ShowArea();

@@ -182,11 +182,12 @@ namespace ELTEZO.Tests
                 Ui.Click(f, "tsCreate");
                 Ui.Get<ComboBoxEdit>(f, "cboWorkMode").SelectedIndex = 3;
                 Ui.Get<CheckEdit>(f, "chkWeek1").Checked = true;
-                Ui.Get<DateTimePicker>(f, "dtpDOTime1").Value = new DateTime(2000, 1, 1, 9, 30, 0);
+                Ui.Get<DateTimePicker>(f, "dtpDOTime1").Value = new DateTime(2000, 1, 1, 9, 30, 45);
                 Ui.Get<ComboBoxEdit>(f, "cboDOState1").SelectedIndex = 2;
                 Ui.Get<TextEdit>(f, "txtRemark").Text = "早";
                 Ui.Click(f, "tsSave");
                 Assert.Equal(1, view.DataRowCount);
+                Assert.Equal(9 * 60 + 30, new sys_EquipTimingManager().GetEquipTimingModel("2", Convert.ToInt32(view.GetRowCellValue(0, "ID")))[0].DOTime[0]);
 
                 view.FocusedRowHandle = 0;
                 Ui.Call(f, "gridControlList_DoubleClick", f, EventArgs.Empty);
@@ -202,6 +203,22 @@ namespace ELTEZO.Tests
             }))
                 Ui.Click(form, "bbtnEquipOprTiming");
             Assert.Equal(0, new sys_EquipTimingManager().EquipTimingTable("1", 1).Tables[0].Rows.Count);
+            Assert.True(form.TopLevelControl.Enabled);
+        }
+
+        [Fact]
+        public void TimingRefusesAnOperatorAndLeavesTheWindowInUse()
+        {
+            new sys_EquipGroupManager().EquipGroupExec("0", new sys_EquipGroupModel { Name = "1层" });
+            AddEquip("灯1");
+            Form form = host.Open("appEquip", "区域设备");
+            Ui.Get<ListView>(form, "vlistEquip").Items[0].Selected = true;
+            JYMethord.LoginUser.Authority = 2;
+            var answerer = new Answerer();
+            using (answerer)
+                Ui.Click(form, "bbtnEquipOprTiming");
+            Assert.Equal(new[] { "用户权限不够" }, answerer.Messages);
+            Assert.True(form.TopLevelControl.Enabled);
         }
     }
 }

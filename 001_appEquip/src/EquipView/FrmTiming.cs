@@ -257,15 +257,15 @@ namespace appEquip.EquipView
             // date runs to 23:59:59, so a single-day range still covers that full day.
             m_model.BeginTime = new DateTime(dtpBeginTime.Value.Year, dtpBeginTime.Value.Month,dtpBeginTime.Value.Day,0,0,0);
             m_model.EndTime = new DateTime(dtpEndTime.Value.Year, dtpEndTime.Value.Month, dtpEndTime.Value.Day, 23, 59, 59);
-            // Stores the picker's time of day as whole minutes, the inverse of the load in the
-            // double-click handler; 13:45 becomes 825. Seconds are shown as 00 in every mode.
-            m_model.DOTime[0]=Convert.ToInt32(dtpDOTime1.Value.TimeOfDay.TotalMinutes);
+            // Stores the picker's time of day as the whole minutes it shows, the inverse of the load in
+            // the double-click handler; 13:45 becomes 825. Seconds are shown as 00 and dropped.
+            m_model.DOTime[0]=(int)dtpDOTime1.Value.TimeOfDay.TotalMinutes;
             m_model.DOState[0] = cboDOState1.SelectedIndex;
-            m_model.DOTime[1] = Convert.ToInt32(dtpDOTime2.Value.TimeOfDay.TotalMinutes);
+            m_model.DOTime[1] = (int)dtpDOTime2.Value.TimeOfDay.TotalMinutes;
             m_model.DOState[1] = cboDOState2.SelectedIndex;
-            m_model.DOTime[2] = Convert.ToInt32(dtpDOTime3.Value.TimeOfDay.TotalMinutes);
+            m_model.DOTime[2] = (int)dtpDOTime3.Value.TimeOfDay.TotalMinutes;
             m_model.DOState[2] = cboDOState3.SelectedIndex;
-            m_model.DOTime[3] = Convert.ToInt32(dtpDOTime4.Value.TimeOfDay.TotalMinutes);
+            m_model.DOTime[3] = (int)dtpDOTime4.Value.TimeOfDay.TotalMinutes;
             m_model.DOState[3] = cboDOState4.SelectedIndex;
             m_model.Week[0] = chkWeek1.Checked;
             m_model.Week[1] = chkWeek2.Checked;
@@ -326,8 +326,8 @@ namespace appEquip.EquipView
 
         private void tsClose_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.Dispose();
             this.Close();
+            this.Dispose();
         }
 
         #endregion
