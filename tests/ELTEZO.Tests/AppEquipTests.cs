@@ -40,6 +40,16 @@ namespace ELTEZO.Tests
             new sys_EquipManager().EquipExec("0", new sys_EquipModel { Name = name, GroupID = 1, ImageIndexOn = "灯-开.png", ImageIndexOff = "灯-关.png", ImageIndexOffLine = "灯-离线.png" });
         }
 
+        /// <summary>Area "1层" with equipment "灯1", the module open and the equipment chosen.</summary>
+        Form OpenWithEquipSelected()
+        {
+            new sys_EquipGroupManager().EquipGroupExec("0", new sys_EquipGroupModel { Name = "1层" });
+            AddEquip("灯1");
+            Form form = host.Open("appEquip", "区域设备");
+            Ui.Get<ListView>(form, "vlistEquip").Items[0].Selected = true;
+            return form;
+        }
+
         static string[] Icons(Form form)
         {
             return Ui.Get<ListView>(form, "vlistEquip").Items.Cast<ListViewItem>().Select(i => i.Text + ":" + i.ImageKey).ToArray();
@@ -91,10 +101,7 @@ namespace ELTEZO.Tests
         [Fact]
         public void OperationsChangeTheIconKeepItAfterARestartAndReachTheDebugBox()
         {
-            new sys_EquipGroupManager().EquipGroupExec("0", new sys_EquipGroupModel { Name = "1层" });
-            AddEquip("灯1");
-            Form form = host.Open("appEquip", "区域设备");
-            Ui.Get<ListView>(form, "vlistEquip").Items[0].Selected = true;
+            Form form = OpenWithEquipSelected();
             Ui.Click(form, "bbtnEquipOprOpen");
             Assert.Equal(new[] { "灯1:灯-开.png" }, Icons(form));
             Assert.Contains("吸合：灯1", Ui.Get<TextBox>(form, "txtDebug").Text);
@@ -172,10 +179,7 @@ namespace ELTEZO.Tests
         [Fact]
         public void TimingCreatesChangesAndDeletesASchedule()
         {
-            new sys_EquipGroupManager().EquipGroupExec("0", new sys_EquipGroupModel { Name = "1层" });
-            AddEquip("灯1");
-            Form form = host.Open("appEquip", "区域设备");
-            Ui.Get<ListView>(form, "vlistEquip").Items[0].Selected = true;
+            Form form = OpenWithEquipSelected();
             using (new Answerer().On<FrmTiming>(f =>
             {
                 GridView view = Ui.Get<GridView>(f, "advBandedGridViewList");
@@ -209,10 +213,7 @@ namespace ELTEZO.Tests
         [Fact]
         public void TimingRefusesAnOperatorAndLeavesTheWindowInUse()
         {
-            new sys_EquipGroupManager().EquipGroupExec("0", new sys_EquipGroupModel { Name = "1层" });
-            AddEquip("灯1");
-            Form form = host.Open("appEquip", "区域设备");
-            Ui.Get<ListView>(form, "vlistEquip").Items[0].Selected = true;
+            Form form = OpenWithEquipSelected();
             JYMethord.LoginUser.Authority = 2;
             var answerer = new Answerer();
             using (answerer)
