@@ -292,22 +292,30 @@ namespace sysEquip
 
         private void tsSave_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Non-numeric text in the address or port throws FormatException here, before anything
-            // is sent.
-            m_model.Name = txtName.Text.Trim();
-            m_model.GroupID = Convert.ToInt32(cboGroup.EditValue);
-            m_model.Addr = Convert.ToInt32(txtAddr.EditValue);
-            m_model.Io = cbxio.SelectedIndex;
-            m_model.IOMode = cboIOMode.SelectedIndex;
-            m_model.LinkMode = Convert.ToInt32(radioLinkMode.EditValue);
-            m_model.Serial = cboComm.EditValue.ToString();
-            // The IP and port are saved in every link mode, even while panelip is hidden.
-            m_model.Ip = txtip.Text;
-            m_model.Ipport = Convert.ToInt32(txtipport.Text);
-            m_model.Team = Convert.ToString(cboTeam.EditValue);
-   
-            m_model.IsTiming = chkTiming.Checked ? 1 : 0;
-            m_model.Remark = txtRemark.Text;
+            // Empty or non-numeric text in the address or port is reported, and nothing is sent;
+            // the form stays in its edit mode.
+            try
+            {
+                m_model.Name = txtName.Text.Trim();
+                m_model.GroupID = Convert.ToInt32(cboGroup.EditValue);
+                m_model.Addr = Convert.ToInt32(txtAddr.EditValue);
+                m_model.Io = cbxio.SelectedIndex;
+                m_model.IOMode = cboIOMode.SelectedIndex;
+                m_model.LinkMode = Convert.ToInt32(radioLinkMode.EditValue);
+                m_model.Serial = Convert.ToString(cboComm.EditValue);
+                // The IP and port are saved in every link mode, even while panelip is hidden.
+                m_model.Ip = txtip.Text;
+                m_model.Ipport = Convert.ToInt32(txtipport.Text);
+                m_model.Team = Convert.ToString(cboTeam.EditValue);
+
+                m_model.IsTiming = chkTiming.Checked ? 1 : 0;
+                m_model.Remark = txtRemark.Text;
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
 
             // The mode alone selects insert or update. Any other mode sends nothing but still
@@ -708,7 +716,7 @@ namespace sysEquip
             this.txtipport.MenuManager = this.barManagerTop;
             this.txtipport.Name = "txtipport";
             this.txtipport.Properties.Mask.EditMask = "n0";
-            this.txtipport.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.txtipport.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txtipport.Size = new System.Drawing.Size(66, 20);
             this.txtipport.TabIndex = 56;
             this.txtipport.ToolTip = "socket连接端口，有效范围（1-65535）";

@@ -12,5 +12,11 @@ namespace JYModel
         public string Remark { get; set; } = "";
         public string ScreenStyle { get; set; } = "";
         public DateTime CreateDate { get; set; }
+
+        //副本：窗体编辑它，不改动 SysRun 缓存中的对象
+        public sys_EquipGroupModel Clone()
+        {
+            return (sys_EquipGroupModel)MemberwiseClone();
+        }
     }
 }

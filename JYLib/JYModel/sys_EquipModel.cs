@@ -26,5 +26,11 @@ namespace JYModel
         public string ImageIndexOff { get; set; } = "";
         public string ImageIndexOffLine { get; set; } = "";
         public string Remark { get; set; } = "";
+
+        //副本：窗体编辑它，不改动 SysRun 缓存中的对象
+        public sys_EquipModel Clone()
+        {
+            return (sys_EquipModel)MemberwiseClone();
+        }
     }
 }

@@ -177,6 +177,31 @@ namespace ELTEZO.Tests
         }
 
         [Fact]
+        public void EquipmentDialogReportsAnEmptyAddressWithoutTouchingTheCacheAndSavesWithNoSerialPort()
+        {
+            Form form = OpenWithEquipSelected();
+            SysRun.Init();
+            var answerer = new Answerer().On<FrmEquip>(f =>
+            {
+                Ui.Get<TextEdit>(f, "txtName").Text = "灯9";
+                Ui.Get<TextEdit>(f, "txtAddr").Text = "";
+                Ui.Get<SimpleButton>(f, "btnOK").PerformClick();
+                Assert.Equal("灯1", SysRun.DicEquipInfo[1].model.Name);
+            });
+            using (answerer)
+                Ui.Click(form, "bbtnEquipModify");
+            Assert.Single(answerer.Messages);
+            Assert.Equal("灯1", new sys_EquipManager().GetEquipModel(1).Name);
+
+            // A serial port box cleared to no value saves an empty port name.
+            Ui.Get<ListView>(form, "vlistEquip").Items[0].Selected = true;
+            answerer = new Answerer().On<FrmEquip>(f => { Ui.Get<ComboBoxEdit>(f, "cboComm").EditValue = null; Ui.Get<SimpleButton>(f, "btnOK").PerformClick(); });
+            using (answerer)
+                Ui.Click(form, "bbtnEquipModify");
+            Assert.Equal(new[] { "修改成功" }, answerer.Messages);
+        }
+
+        [Fact]
         public void TimingCreatesChangesAndDeletesASchedule()
         {
             Form form = OpenWithEquipSelected();

@@ -58,6 +58,10 @@ namespace ELTEZO.Tests
             Ui.Get<RadioGroup>(form, "radioLinkMode").EditValue = 1;
             Assert.True(Ui.Get<Panel>(form, "panelip").Visible);
             Ui.Get<TextEdit>(form, "txtip").Text = "127.0.0.1";
+            Ui.Get<TextEdit>(form, "txtAddr").Text = "";
+            Ui.Click(form, "tsSave");
+            Assert.Equal(1, Rows(form));
+            Ui.Get<TextEdit>(form, "txtAddr").Text = "2";
             Ui.Click(form, "tsSave");
             Assert.Equal(2, Rows(form));
 

@@ -59,7 +59,7 @@ namespace appEquip.AreaView
             // fresh model that only has its ID set.
             if (JYCommon.SysRun.DicEquipGroupInfo.ContainsKey(AreaID))
             {
-                m_model = JYCommon.SysRun.DicEquipGroupInfo[AreaID].model;
+                m_model = JYCommon.SysRun.DicEquipGroupInfo[AreaID].model.Clone();
             }
             txtName.Text = m_model.Name;
             txtRemark.Text = m_model.Remark;

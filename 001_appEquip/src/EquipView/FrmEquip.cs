@@ -139,11 +139,10 @@ namespace appEquip.EquipView
             }
             if (JYCommon.SysRun.DicEquipInfo.ContainsKey(EquipID))
             {
-                // The model comes from the shared DicEquipInfo cache, not a copy, so the
-                // assignments in btnOK_Click change the cached entry even if EquipExec then
-                // rejects the change. If the ID is not cached, the blank model built in the
-                // constructor is shown instead.
-                m_model = JYCommon.SysRun.DicEquipInfo[EquipID].model;
+                // A copy of the shared DicEquipInfo entry, so that the assignments in btnOK_Click
+                // leave the cache as it is when EquipExec rejects the change. If the ID is not
+                // cached, the blank model built in the constructor is shown instead.
+                m_model = JYCommon.SysRun.DicEquipInfo[EquipID].model.Clone();
             }
 
 
@@ -210,27 +209,35 @@ namespace appEquip.EquipView
         private void btnOK_Click(object sender, EventArgs e)
         {
 
-            // Every value is read straight from the controls with Convert or Parse, so blank or
-            // non-numeric text in the address, port or scaling fields throws here before anything
-            // is saved.
-            m_model.Name = txtName.Text.Trim();
-            m_model.GroupID = Convert.ToInt32(cboGroup.EditValue);
-            m_model.Addr = Convert.ToInt32(txtAddr.EditValue);
-            m_model.Io = cbxio.SelectedIndex;
-            m_model.IOMode = cboIOMode.SelectedIndex;
-            m_model.LinkMode = Convert.ToInt32(radioLinkMode.EditValue);
-            m_model.Serial = cboComm.EditValue.ToString();
-            m_model.Ip = txtip.Text;
-            m_model.Ipport = Convert.ToInt32(txtipport.Text);
-            m_model.Team = Convert.ToString(cboTeam.EditValue);
-            m_model.IsTiming = chkTiming.Checked ? 1 : 0;
+            // Every value is read straight from the controls with Convert or Parse; blank or
+            // non-numeric text in the address, port or scaling fields is reported and nothing is
+            // saved.
+            try
+            {
+                m_model.Name = txtName.Text.Trim();
+                m_model.GroupID = Convert.ToInt32(cboGroup.EditValue);
+                m_model.Addr = Convert.ToInt32(txtAddr.EditValue);
+                m_model.Io = cbxio.SelectedIndex;
+                m_model.IOMode = cboIOMode.SelectedIndex;
+                m_model.LinkMode = Convert.ToInt32(radioLinkMode.EditValue);
+                m_model.Serial = Convert.ToString(cboComm.EditValue);
+                m_model.Ip = txtip.Text;
+                m_model.Ipport = Convert.ToInt32(txtipport.Text);
+                m_model.Team = Convert.ToString(cboTeam.EditValue);
+                m_model.IsTiming = chkTiming.Checked ? 1 : 0;
 
-            m_model.va = Convert.ToDouble(txta.Text);
-            m_model.vb = Convert.ToDouble(txtb.Text);
-            // The digit count is converted with ToInt16, so a value above 32767 overflows and
-            // throws.
-            m_model.vc = Convert.ToInt16(txtc.Text);
-            m_model.UNIT = txtUnit.Text;
+                m_model.va = Convert.ToDouble(txta.Text);
+                m_model.vb = Convert.ToDouble(txtb.Text);
+                // The digit count is converted with ToInt16, so a value above 32767 overflows and
+                // is reported too.
+                m_model.vc = Convert.ToInt16(txtc.Text);
+                m_model.UNIT = txtUnit.Text;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
             // The icon fields hold the image key (the item text), not the index, despite their
             // names; ShowDBInfo looks the key up again with IndexOfKey.
