@@ -100,6 +100,7 @@ namespace ELTEZO
                 if (string.IsNullOrEmpty(pregroup_menu) || pregroup_menu != lc.Rows[i]["MenuGroupName"].ToString())
                 {
                     pregroup_menu = lc.Rows[i]["MenuGroupName"].ToString();
+                    pre__submenu = string.Empty;
                     DevExpress.XtraBars.Ribbon.RibbonPage page1 = new RibbonPage();
                     // The first character of group, submenu and function names is never shown, so
                     // every stored name needs at least one character. For example, "1Report" is
@@ -114,9 +115,8 @@ namespace ELTEZO
                     {
                         if (pregroup_menu == lc.Rows[j]["MenuGroupName"].ToString())
                         {
-                            // pre__submenu is not reset when a new page starts. If a submenu name
-                            // matches the last submenu of the previous page, no group is built for
-                            // it on the new page.
+                            // pre__submenu is reset when a new page starts, so a submenu named like
+                            // the last one of the previous page still gets its group here.
                             if (string.IsNullOrEmpty(pre__submenu) || pre__submenu != lc.Rows[j]["SubMenuName"].ToString())
                             {
                                 pre__submenu = lc.Rows[j]["SubMenuName"].ToString();
@@ -296,12 +296,11 @@ namespace ELTEZO
             try
             {
                 ShowMsg(string.Format("加载{0}:{1}", frmname, strdllname));
-                // This needs strdllname to have at least four characters. A shorter name throws,
-                // and the catch below only logs it. The test ignores case, but Replace removes
-                // only a lowercase ".dll", so "X.DLL" keeps its extension.
-                if (strdllname.Substring(strdllname.Length - 4).ToUpper() == ".DLL")
+                // The extension is dropped whatever its case, so "X.DLL" loads as "X"; a name
+                // shorter than four characters is kept as it is.
+                if (strdllname.EndsWith(".DLL", StringComparison.OrdinalIgnoreCase))
                 {
-                    strdllname = strdllname.Replace(".dll", "");
+                    strdllname = strdllname.Substring(0, strdllname.Length - 4);
                 }
 
                 if (string.IsNullOrEmpty(strdllname)) return;
@@ -321,13 +320,16 @@ namespace ELTEZO
                         pugins = CPUtility.LoadDll(strdllname);
                     }
 
-                    if (pugins != null)
+                    // A module that could not be loaded is neither kept nor reported as loaded,
+                    // so the next click tries again.
+                    if (pugins == null)
                     {
-                        // The module opens as a tabbed document inside dockPanel, titled with the
-                        // menu caption.
-                        pugins.Show(this.dockPanel, DockState.Document, frmname, param);
-
+                        ShowMsg("加载" + frmname + "失败");
+                        return;
                     }
+                    // The module opens as a tabbed document inside dockPanel, titled with the
+                    // menu caption.
+                    pugins.Show(this.dockPanel, DockState.Document, frmname, param);
 
                     // Add throws if the key already exists. That cannot happen here, because this
                     // branch runs only when ContainsKey returned false.
@@ -461,6 +463,8 @@ namespace ELTEZO
             {
                 Log.Warn("打开日志浏览失败原因:" + err.Message);
             }
+            // Releases the handle only; the viewer keeps running.
+            pro.Dispose();
         }
 
         private void barButtonItemRegister_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
