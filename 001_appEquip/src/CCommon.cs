@@ -25,8 +25,8 @@ namespace appEquip
         /// <returns></returns>
         public static string RConfig()
         {
-            // Any failure is swallowed and "OK" is still returned, so the dictionary may be empty
-            // or partly filled.
+            // A failure is returned as its message instead of "OK"; the dictionary may then be
+            // empty or partly filled.
             try
             {
                 // Clearing first keeps entries that were removed from the file from surviving a
@@ -39,8 +39,9 @@ namespace appEquip
                     DicEquipConfig[skey] = new CLastoprModel(paramsDic[skey]);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                return ex.Message;
             }
 
 

@@ -428,6 +428,7 @@ namespace sysEquip
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmsysEquip));
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.tsRefrush = new DevExpress.XtraBars.BarButtonItem();
@@ -438,7 +439,7 @@ namespace sysEquip
             this.tsWaiver = new DevExpress.XtraBars.BarLargeButtonItem();
             this.tsClose = new DevExpress.XtraBars.BarButtonItem();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
-            this.barManagerTop = new DevExpress.XtraBars.BarManager();
+            this.barManagerTop = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();

@@ -61,6 +61,8 @@ namespace sysFunction
         }
         private void AddItems(DevExpress.XtraEditors.ImageComboBoxEdit editor, Dictionary<string, Image> dicimage)
         {
+            // The list of the previous Shown is released before it is replaced.
+            imglist.Dispose();
             imglist = new ImageList();
             imglist.ImageSize = new Size(32, 32);
             foreach (KeyValuePair<string, Image> pair in dicimage)
@@ -335,6 +337,7 @@ namespace sysFunction
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             ComponentResourceManager manager = new ComponentResourceManager(typeof(FrmsysFunction));
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.tsRefrush = new DevExpress.XtraBars.BarButtonItem();
@@ -345,7 +348,7 @@ namespace sysFunction
             this.tsWaiver = new DevExpress.XtraBars.BarLargeButtonItem();
             this.tsClose = new DevExpress.XtraBars.BarButtonItem();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
-            this.barManagerTop = new DevExpress.XtraBars.BarManager();
+            this.barManagerTop = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();

@@ -17,6 +17,7 @@ namespace sysUser
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmsysUser));
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.tsRefrush = new DevExpress.XtraBars.BarButtonItem();
@@ -27,7 +28,7 @@ namespace sysUser
             this.tsWaiver = new DevExpress.XtraBars.BarLargeButtonItem();
             this.tsClose = new DevExpress.XtraBars.BarButtonItem();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
-            this.barManagerTop = new DevExpress.XtraBars.BarManager();
+            this.barManagerTop = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();

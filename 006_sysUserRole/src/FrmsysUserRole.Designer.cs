@@ -17,8 +17,9 @@ namespace sysUserRole {
         }
 
         private void InitializeComponent() {
+            components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmsysUserRole));
-            barManagerTop = new DevExpress.XtraBars.BarManager();
+            barManagerTop = new DevExpress.XtraBars.BarManager(components);
             bar1 = new DevExpress.XtraBars.Bar();
             tsRefrush = new DevExpress.XtraBars.BarButtonItem();
             tsCreate = new DevExpress.XtraBars.BarButtonItem();
