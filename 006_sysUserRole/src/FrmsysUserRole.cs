@@ -10,7 +10,7 @@ using WeifenLuo.WinFormsUI.Docking;
 namespace sysUserRole {
     public partial class FrmsysUserRole : DockContent {
         int intType;
-        private Int32 m_seluserid = -1;
+        private Int32 m_seluserid;
         private string m_selusername;
 
         private DataTable dt_UserGrouprSel = new DataTable();
@@ -130,9 +130,8 @@ namespace sysUserRole {
 
         #region 保存
         private void tsSave_ItemClick(object sender, ItemClickEventArgs e) {
-            // Stays 0 until Change sets it to 2, so Save does nothing outside edit mode; nor does it
-            // before a group is ticked (m_seluserid stays -1 until then).
-            if (intType == 0 || m_seluserid < 0) {
+            // Stays 0 until Change sets it to 2, so Save does nothing outside edit mode.
+            if (intType == 0) {
                 return;
             }
             DialogResult myresult = MessageBox.Show("确定需要改变【" + m_selusername + "】的权限吗？确定请点击OK", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);

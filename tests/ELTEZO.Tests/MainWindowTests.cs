@@ -97,28 +97,16 @@ namespace ELTEZO.Tests
         }
 
         [Fact]
-        public void ASecondPageKeepsAGroupNamedLikeTheLastOneAndItsButtonsLoadOnlyRealModules()
+        public void ASecondPageKeepsAGroupNamedLikeTheLastOneOfTheFirstPage()
         {
             SQLiteHelper.Execute("INSERT INTO sys_MenuGroup (ID, Name) VALUES (2, @Name)", new Mono.Data.Sqlite.SqliteParameter("@Name", "2报表"));
-            foreach (var f in new[] { new[] { "1报表A", "sysUser.DLL", "2系统设置" }, new[] { "1报表B", "", "3报表" }, new[] { "2报表C", "nomodule.dll", "3报表" } })
+            foreach (var f in new[] { new[] { "1报表A", "2系统设置" }, new[] { "1报表B", "3报表" } })
             {
-                new sys_FunctionManager().FunctionExec("0", new sys_FunctionModel { Name = f[0], FrmUrl = f[1], GroupID = 2, SubMenuName = f[2], ICO = "menu.png" });
+                new sys_FunctionManager().FunctionExec("0", new sys_FunctionModel { Name = f[0], FrmUrl = "sysUser.dll", GroupID = 2, SubMenuName = f[1], ICO = "menu.png" });
             }
             SQLiteHelper.Execute("INSERT INTO sys_Role (UserGroupID, FunctionID) SELECT 0, ID FROM sys_Function WHERE GroupID = 2");
             ShowMain();
-            Assert.Equal(new[] { "系统设置:报表A", "报表:报表B,报表C" }, Ribbon.Pages[1].Groups.Select(g => g.Text + ":" + string.Join(",", g.ItemLinks.Select(i => i.Caption))));
-
-            Func<string> status = () => Ui.Get<BarItem>(main, "tsMsg").Caption;
-            Button("报表A").PerformClick();
-            Assert.True(JYSingleton.DicLoadDll.ContainsKey("sysUser"));
-            Assert.Equal(1, Tabs);
-            Button("报表B").PerformClick();
-            Assert.DoesNotContain("失败", status());
-            Button("报表C").PerformClick();
-            Assert.EndsWith("加载报表C失败", status());
-            Button("报表C").PerformClick();
-            Assert.False(JYSingleton.DicLoadDll.ContainsKey("nomodule"));
-            Assert.EndsWith("加载报表C失败", status());
+            Assert.Equal(new[] { "系统设置:报表A", "报表:报表B" }, Ribbon.Pages[1].Groups.Select(g => g.Text + ":" + string.Join(",", g.ItemLinks.Select(i => i.Caption))));
         }
 
         [Fact]

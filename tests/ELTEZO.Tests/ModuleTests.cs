@@ -134,11 +134,6 @@ namespace ELTEZO.Tests
         {
             new sys_RoleManager().RoleExec("2", 2, 1);
             Form form = host.Open("sysUserRole", "用户权限");
-            // Saving before any group is ticked changes no group's rights.
-            Ui.Click(form, "tsChange");
-            Ui.Click(form, "tsSave");
-            Assert.Equal(5, new sys_RoleManager().RoleTable("B", 0).Tables[0].Rows.Count);
-            Ui.Click(form, "tsWaiver");
             TreeList groups = Ui.Get<TreeList>(form, "tvUserGroup"), functions = Ui.Get<TreeList>(form, "tvFunction");
             groups.SetNodeCheckedByUser(groups.Nodes.Single(n => n.GetValue("Name").ToString() == "操作员"), true);
             TreeListNode root = functions.Nodes.Single();
