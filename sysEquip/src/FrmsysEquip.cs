@@ -83,19 +83,19 @@ namespace sysEquip
         /// <summary>
         /// 窗体可输入性设置
         /// </summary>
-        /// <param name="IsEdit"></param>
-        private void IsFormReadOnly(bool IsEdit)
+        /// <param name="readOnly"></param>
+        private void IsFormReadOnly(bool readOnly)
         {
-            this.txtName.Properties.ReadOnly = IsEdit;
-            this.cboGroup.Properties.ReadOnly = IsEdit;
-            this.radioLinkMode.Properties.ReadOnly = IsEdit;
-            this.txtAddr.Properties.ReadOnly = IsEdit;
-            this.cbxio.Properties.ReadOnly = IsEdit;
-            this.txtip.Properties.ReadOnly = IsEdit;
-            this.txtipport.Properties.ReadOnly = IsEdit;
+            this.txtName.Properties.ReadOnly = readOnly;
+            this.cboGroup.Properties.ReadOnly = readOnly;
+            this.radioLinkMode.Properties.ReadOnly = readOnly;
+            this.txtAddr.Properties.ReadOnly = readOnly;
+            this.cbxio.Properties.ReadOnly = readOnly;
+            this.txtip.Properties.ReadOnly = readOnly;
+            this.txtipport.Properties.ReadOnly = readOnly;
 
-            this.cboComm.Properties.ReadOnly = IsEdit;
-            this.txtRemark.Properties.ReadOnly = IsEdit;
+            this.cboComm.Properties.ReadOnly = readOnly;
+            this.txtRemark.Properties.ReadOnly = readOnly;
         }
 
         //  1-非编辑；2-编辑；3-修改

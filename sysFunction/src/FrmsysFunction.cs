@@ -102,15 +102,15 @@ namespace sysFunction
             this.m_model.ID = 0;
         }
 
-        private void IsFormReadOnly(bool IsEdit)
+        private void IsFormReadOnly(bool readOnly)
         {
-            this.txtName.Properties.ReadOnly = IsEdit;
-            this.txtFrmUrl.Properties.ReadOnly = IsEdit;
-            this.txtRemark.Properties.ReadOnly = IsEdit;
-            this.txtSubMEnuName.Properties.ReadOnly = IsEdit;
-            this.cboMenuGroupName.Properties.ReadOnly = IsEdit;
-            this.rdoAutoLoad.Properties.ReadOnly = IsEdit;
-            this.cmbICO.Properties.ReadOnly = IsEdit;
+            this.txtName.Properties.ReadOnly = readOnly;
+            this.txtFrmUrl.Properties.ReadOnly = readOnly;
+            this.txtRemark.Properties.ReadOnly = readOnly;
+            this.txtSubMEnuName.Properties.ReadOnly = readOnly;
+            this.cboMenuGroupName.Properties.ReadOnly = readOnly;
+            this.rdoAutoLoad.Properties.ReadOnly = readOnly;
+            this.cmbICO.Properties.ReadOnly = readOnly;
         }
 
         /// <summary>

@@ -58,13 +58,13 @@ namespace sysUser
         /// <summary>
         /// 根据类型，是否设置为只读状态
         /// </summary>
-        /// <param name="IsEdit">true：只读 </param>
-        private void IsFormReadOnly(bool IsEdit)
+        /// <param name="readOnly">true：只读 </param>
+        private void IsFormReadOnly(bool readOnly)
         {
-            this.txtName.Properties.ReadOnly = IsEdit;
-            this.txtPassword.Properties.ReadOnly = IsEdit;
-            this.txtDescription.Properties.ReadOnly = IsEdit;
-            this.radioGroupStatus.Properties.ReadOnly = IsEdit;
+            this.txtName.Properties.ReadOnly = readOnly;
+            this.txtPassword.Properties.ReadOnly = readOnly;
+            this.txtDescription.Properties.ReadOnly = readOnly;
+            this.radioGroupStatus.Properties.ReadOnly = readOnly;
 
         }
 

@@ -33,14 +33,14 @@ namespace appEquip.AreaView
         /// <summary>
         /// 窗体查看或编辑状态
         /// </summary>
-        private void IsFormReadOnly(bool IsEdit)
+        private void IsFormReadOnly(bool readOnly)
         {
             // Passing true locks the editors; delete mode is the only caller.
-            txtName.Properties.ReadOnly = IsEdit;
+            txtName.Properties.ReadOnly = readOnly;
            
 
-            cboScreenStyle.Properties.ReadOnly = IsEdit;
-            txtRemark.Properties.ReadOnly = IsEdit;
+            cboScreenStyle.Properties.ReadOnly = readOnly;
+            txtRemark.Properties.ReadOnly = readOnly;
         }
 
         public void BindGroup()

@@ -63,21 +63,21 @@ namespace appEquip.EquipView
             m_model.GroupID = GroupID;
             m_model.ID = EquipID;
         }
-        private void IsFormReadOnly(bool IsEdit)
+        private void IsFormReadOnly(bool readOnly)
         {
-            txtName.Properties.ReadOnly = IsEdit;
-            cboGroup.Properties.ReadOnly = IsEdit;
-            radioLinkMode.Properties.ReadOnly = IsEdit;
+            txtName.Properties.ReadOnly = readOnly;
+            cboGroup.Properties.ReadOnly = readOnly;
+            radioLinkMode.Properties.ReadOnly = readOnly;
 
-            txtAddr.Properties.ReadOnly = IsEdit;
-            cbxio.Properties.ReadOnly = IsEdit;
-            txtip.Properties.ReadOnly = IsEdit;
+            txtAddr.Properties.ReadOnly = readOnly;
+            cbxio.Properties.ReadOnly = readOnly;
+            txtip.Properties.ReadOnly = readOnly;
 
-            txtipport.Properties.ReadOnly = IsEdit;
-            cboComm.Properties.ReadOnly = IsEdit;
-            txtRemark.Properties.ReadOnly = IsEdit;
+            txtipport.Properties.ReadOnly = readOnly;
+            cboComm.Properties.ReadOnly = readOnly;
+            txtRemark.Properties.ReadOnly = readOnly;
 
-            chkTiming.Properties.ReadOnly = IsEdit;
+            chkTiming.Properties.ReadOnly = readOnly;
         }
 
         public void BindGroup()

@@ -49,29 +49,29 @@ namespace appEquip.EquipView
         /// The equipment lookup stays read-only in every state, so saving always keeps the device
         /// passed to the constructor.
         /// </summary>
-        private void IsFormReadOnly(bool IsEdit)
+        private void IsFormReadOnly(bool readOnly)
         {
-            bool ReadEnable = (!IsEdit);
+            bool enabled = !readOnly;
             cboEquip.Properties.ReadOnly = true;
-            cboWorkMode.Properties.ReadOnly = (IsEdit);
-            dtpBeginTime.Enabled = ReadEnable;
-            dtpEndTime.Enabled = ReadEnable;
-            dtpDOTime1.Enabled = ReadEnable;
-            cboDOState1.Enabled = ReadEnable;
-            dtpDOTime2.Enabled = ReadEnable;
-            cboDOState2.Enabled = ReadEnable;
-            dtpDOTime3.Enabled = ReadEnable;
-            cboDOState3.Enabled = ReadEnable;
-            dtpDOTime4.Enabled = ReadEnable;
-            cboDOState4.Enabled = ReadEnable;
-            chkWeek1.Properties.ReadOnly = (IsEdit);
-            chkWeek2.Properties.ReadOnly = (IsEdit);
-            chkWeek3.Properties.ReadOnly = (IsEdit);
-            chkWeek4.Properties.ReadOnly = (IsEdit);
-            chkWeek5.Properties.ReadOnly = (IsEdit);
-            chkWeek6.Properties.ReadOnly = (IsEdit);
-            chkWeek7.Properties.ReadOnly = (IsEdit);
-            txtRemark.Properties.ReadOnly = IsEdit;
+            cboWorkMode.Properties.ReadOnly = readOnly;
+            dtpBeginTime.Enabled = enabled;
+            dtpEndTime.Enabled = enabled;
+            dtpDOTime1.Enabled = enabled;
+            cboDOState1.Enabled = enabled;
+            dtpDOTime2.Enabled = enabled;
+            cboDOState2.Enabled = enabled;
+            dtpDOTime3.Enabled = enabled;
+            cboDOState3.Enabled = enabled;
+            dtpDOTime4.Enabled = enabled;
+            cboDOState4.Enabled = enabled;
+            chkWeek1.Properties.ReadOnly = readOnly;
+            chkWeek2.Properties.ReadOnly = readOnly;
+            chkWeek3.Properties.ReadOnly = readOnly;
+            chkWeek4.Properties.ReadOnly = readOnly;
+            chkWeek5.Properties.ReadOnly = readOnly;
+            chkWeek6.Properties.ReadOnly = readOnly;
+            chkWeek7.Properties.ReadOnly = readOnly;
+            txtRemark.Properties.ReadOnly = readOnly;
         }
 
        
