@@ -206,7 +206,7 @@ namespace ELTEZO.Tests
                     frm.fPath = AppDomain.CurrentDomain.BaseDirectory + "/db\\Sqlite\\";
                     frm.fdbkPath = AppDomain.CurrentDomain.BaseDirectory + "/db\\Sqlite\\Backup\\";
                     frm.Show();
-                    ListView list = Ui.Get<ListView>(frm, "vlistEquip");
+                    ListView list = Ui.Get<ListView>(frm, "vlistBackup");
                     Assert.EndsWith("b1.db", list.Items.Cast<ListViewItem>().Single().Text);
                     list.Items[0].Selected = true;
                     Ui.Get<BarItem>(frm, "btnRecover").PerformClick();

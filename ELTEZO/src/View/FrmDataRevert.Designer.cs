@@ -18,7 +18,7 @@ namespace ELTEZO.View
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmDataRevert));
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.vlistEquip = new JYNETWidget.ListViewEx();
+            this.vlistBackup = new JYNETWidget.ListViewEx();
             this.statusimagelist = new System.Windows.Forms.ImageList(this.components);
             this.folderdlgSel = new System.Windows.Forms.OpenFileDialog();
             this.bbarAreaManager = new DevExpress.XtraBars.BarManager(this.components);
@@ -58,16 +58,16 @@ namespace ELTEZO.View
             this.bbtnEquipOprReadAll = new DevExpress.XtraBars.BarButtonItem();
             this.btnRecover = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
-            this.pMenuEquip = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.pMenuBackup = new DevExpress.XtraBars.PopupMenu(this.components);
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bbarAreaManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pMenuEquip)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pMenuBackup)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.vlistEquip);
+            this.groupBox1.Controls.Add(this.vlistBackup);
             this.groupBox1.Location = new System.Drawing.Point(12, 12);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(461, 392);
@@ -75,19 +75,19 @@ namespace ELTEZO.View
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "数据还原";
             // 
-            // vlistEquip
+            // vlistBackup
             // 
-            this.vlistEquip.Alignment = System.Windows.Forms.ListViewAlignment.SnapToGrid;
-            this.vlistEquip.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.vlistEquip.Location = new System.Drawing.Point(3, 18);
-            this.vlistEquip.Name = "vlistEquip";
-            this.vlistEquip.OwnerDraw = true;
-            this.vlistEquip.Size = new System.Drawing.Size(455, 371);
-            this.vlistEquip.SmallImageList = this.statusimagelist;
-            this.vlistEquip.TabIndex = 1;
-            this.vlistEquip.UseCompatibleStateImageBehavior = false;
-            this.vlistEquip.View = System.Windows.Forms.View.SmallIcon;
-            this.vlistEquip.MouseUp += new System.Windows.Forms.MouseEventHandler(this.vlistEquip_MouseUp);
+            this.vlistBackup.Alignment = System.Windows.Forms.ListViewAlignment.SnapToGrid;
+            this.vlistBackup.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.vlistBackup.Location = new System.Drawing.Point(3, 18);
+            this.vlistBackup.Name = "vlistBackup";
+            this.vlistBackup.OwnerDraw = true;
+            this.vlistBackup.Size = new System.Drawing.Size(455, 371);
+            this.vlistBackup.SmallImageList = this.statusimagelist;
+            this.vlistBackup.TabIndex = 1;
+            this.vlistBackup.UseCompatibleStateImageBehavior = false;
+            this.vlistBackup.View = System.Windows.Forms.View.SmallIcon;
+            this.vlistBackup.MouseUp += new System.Windows.Forms.MouseEventHandler(this.vlistEquip_MouseUp);
             // 
             // statusimagelist
             // 
@@ -367,13 +367,13 @@ namespace ELTEZO.View
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnDelete_ItemClick);
             // 
-            // pMenuEquip
+            // pMenuBackup
             // 
-            this.pMenuEquip.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.pMenuBackup.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.btnRecover),
             new DevExpress.XtraBars.LinkPersistInfo(this.btnDelete)});
-            this.pMenuEquip.Manager = this.bbarAreaManager;
-            this.pMenuEquip.Name = "pMenuEquip";
+            this.pMenuBackup.Manager = this.bbarAreaManager;
+            this.pMenuBackup.Name = "pMenuBackup";
             // 
             // FrmDataRevert
             // 
@@ -391,7 +391,7 @@ namespace ELTEZO.View
             this.groupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.bbarAreaManager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pMenuEquip)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pMenuBackup)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -399,7 +399,7 @@ namespace ELTEZO.View
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.OpenFileDialog folderdlgSel;
         private System.Windows.Forms.ImageList statusimagelist;
-        private JYNETWidget.ListViewEx vlistEquip;
+        private JYNETWidget.ListViewEx vlistBackup;
         private DevExpress.XtraBars.BarManager bbarAreaManager;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;
@@ -437,6 +437,6 @@ namespace ELTEZO.View
         private DevExpress.XtraBars.BarButtonItem bbtnEquipOprReadAll;
         private DevExpress.XtraBars.BarButtonItem btnRecover;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
-        private DevExpress.XtraBars.PopupMenu pMenuEquip;
+        private DevExpress.XtraBars.PopupMenu pMenuBackup;
     }
 }

@@ -33,20 +33,20 @@ namespace ELTEZO.View
         {
             // Throws if the Backup folder does not exist; every file in it is listed, whatever its
             // extension.
-            string[] sFs = Directory.GetFiles(fdbkPath);
-            vlistEquip.Items.Clear();
-            vlistEquip.Groups.Clear();
-            foreach (string sf in sFs)
+            string[] files = Directory.GetFiles(fdbkPath);
+            vlistBackup.Items.Clear();
+            vlistBackup.Groups.Clear();
+            foreach (string file in files)
             {
                 // Keeps only the part after the last backslash, so Tag holds a bare file name that
                 // is later joined to fdbkPath.
-                var newFileName = sf.Substring(sf.LastIndexOf("\\") + 1);
+                var newFileName = file.Substring(file.LastIndexOf("\\") + 1);
                 var listViewItem = new ListViewItem();
                 listViewItem.ImageIndex = 0;
                 listViewItem.StateImageIndex = 0;
                 listViewItem.Text = newFileName;
                 listViewItem.Tag = newFileName;
-                vlistEquip.Items.Add(listViewItem);
+                vlistBackup.Items.Add(listViewItem);
             }
         }
 
@@ -62,7 +62,7 @@ namespace ELTEZO.View
             {
                 // Only the first selected item is used; with nothing selected this index throws,
                 // and the catch reports it in a message box.
-                var dbFile = vlistEquip.SelectedItems[0].Tag;
+                var dbFile = vlistBackup.SelectedItems[0].Tag;
                 var oldFileName = dbFile.ToString();
                 var newFileName = "ELTEZO.db";
                 // Overwrite is true, so the backup replaces the live ELTEZO.db in place; the
@@ -92,7 +92,7 @@ namespace ELTEZO.View
         {
             try
             {
-                var dbFile = vlistEquip.SelectedItems[0].Tag;
+                var dbFile = vlistBackup.SelectedItems[0].Tag;
                 var dbFileName = dbFile.ToString();
                 // File.Delete raises no error when the file is already gone, so a stale list entry
                 // is removed silently on refresh.
@@ -117,12 +117,12 @@ namespace ELTEZO.View
             // normally have a selection to act on.
             if (e.Button == MouseButtons.Right && Control.ModifierKeys == Keys.None)
             {
-                var lvFlr = vlistEquip.GetItemAt(e.X, e.Y);
-                if (lvFlr == null)
+                var item = vlistBackup.GetItemAt(e.X, e.Y);
+                if (item == null)
                 {
                     return;
                 }
-                pMenuEquip.ShowPopup(p);
+                pMenuBackup.ShowPopup(p);
             }
 
         }
