@@ -27,16 +27,16 @@ namespace JYKernel
                 return null;
             }
             Type[] types = Assembly.LoadFrom(file).GetExportedTypes().Where(t => t.IsClass && !t.IsAbstract).ToArray();
-            Type plugin = types.FirstOrDefault(t => typeof(IPugins).IsAssignableFrom(t));
-            Type form = types.FirstOrDefault(t => typeof(DockContent).IsAssignableFrom(t));
+            Type pluginType = types.FirstOrDefault(t => typeof(IPugins).IsAssignableFrom(t));
+            Type formType = types.FirstOrDefault(t => typeof(DockContent).IsAssignableFrom(t));
             IPugins pugins = null;
-            if (plugin != null)
+            if (pluginType != null)
             {
-                pugins = (IPugins)Activator.CreateInstance(plugin);
+                pugins = (IPugins)Activator.CreateInstance(pluginType);
             }
-            else if (form != null)
+            else if (formType != null)
             {
-                pugins = new CFormPugins(name, form);
+                pugins = new CFormPugins(name, formType);
             }
             if (pugins == null)
             {
