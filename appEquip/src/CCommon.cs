@@ -57,7 +57,7 @@ namespace appEquip
             Dictionary<string, string> paramsDic = new Dictionary<string, string>();
             foreach (string skey in DicEquipConfig.Keys)
             {
-                paramsDic[skey.ToString()] = DicEquipConfig[skey].ToString();
+                paramsDic[skey] = DicEquipConfig[skey].ToString();
             }
             EquipConfig.setParam(paramsDic);
 

@@ -31,17 +31,15 @@ namespace appEquip
             // keep their values and later ones stay at their defaults.
             try
             {
-                string strs = str;
-                
                 // The format is "OprType_Cnt_Time1_Time2", for example "1_3_100_60". An OprType
                 // containing '_' shifts every later field.
-                string[] ss = strs.Split('_');
+                string[] parts = str.Split('_');
 
 
-                OprType = ss[0];
-                Cnt = Convert.ToInt32(ss[1]);
-                Time1 = Convert.ToInt32(ss[2]);
-                Time2 = Convert.ToInt32(ss[3]);
+                OprType = parts[0];
+                Cnt = Convert.ToInt32(parts[1]);
+                Time1 = Convert.ToInt32(parts[2]);
+                Time2 = Convert.ToInt32(parts[3]);
             }
             catch (Exception)
             {

@@ -11,13 +11,13 @@ namespace appEquip
         #region IPugins 成员
 
 
-        public void Show(DockPanel dockPanel, DockState globalWeifenLuoWinFormsUIDockingDockState, string frmname, string[] param)
+        public void Show(DockPanel dockPanel, DockState state, string frmname, string[] param)
         {
             // Each call builds a new window and keeps only the latest in f, so Activate, Hide and
             // Dispose act on that one.
             f = new FrmappEquip();
             f.Text = frmname;
-            f.Show(dockPanel, globalWeifenLuoWinFormsUIDockingDockState); 
+            f.Show(dockPanel, state); 
         }
 
         /// <summary>

@@ -83,8 +83,7 @@ namespace appEquip.EquipView
         public void BindGroup()
         {
             cboGroup.Properties.DataSource = null;
-            sys_EquipGroupManager ctrl = new sys_EquipGroupManager();
-            DataSet ds = ctrl.EquipGroupTable("0", 0);
+            DataSet ds = new sys_EquipGroupManager().EquipGroupTable("0", 0);
             ds.Tables[0].Columns["ID"].ColumnMapping = MappingType.Hidden;
             ds.Tables[0].Columns["Remark"].ColumnMapping = MappingType.Hidden;
             ds.Tables[0].Columns["ScreenStyle"].ColumnMapping = MappingType.Hidden;
@@ -99,8 +98,7 @@ namespace appEquip.EquipView
             cboComm.Properties.Items.Clear();
             cboComm.Properties.Items.AddRange(CSerial.GetPortNames());
 
-            sys_EquipManager ctrl1 = new sys_EquipManager();
-            DataTable equipteam = ctrl1.EquipTeamTable(GroupID).Tables[0];
+            DataTable equipteam = new sys_EquipManager().EquipTeamTable(GroupID).Tables[0];
             cboTeam.Properties.Items.Clear();
             foreach (DataRow dr in equipteam.Rows)
             {
@@ -246,10 +244,9 @@ namespace appEquip.EquipView
             m_model.ImageIndexOffLine = cmbICOOffLine.Text;
 
             m_model.Remark = txtRemark.Text;
-            sys_EquipManager ctrl = new sys_EquipManager();
             // OprType is passed through unchanged: "0" adds, "1" deletes and "2" updates, the same
             // codes FrmEquip_Load uses to pick the title and icon.
-            string msg = ctrl.EquipExec(OprType, m_model);
+            string msg = new sys_EquipManager().EquipExec(OprType, m_model);
             MessageBox.Show(msg, "提示信息：", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 

@@ -161,10 +161,10 @@ namespace appEquip.EquipView
             int selindex = this.advBandedGridViewList.GetSelectedRows()[0];
             m_model.ID = Convert.ToInt32(this.advBandedGridViewList.GetRowCellValue(selindex, "ID").ToString());
 
-            var ComChannel = new sys_EquipTimingManager().GetEquipTimingModel("2", m_model.ID);
-            if (ComChannel.Count > 0)
+            var timings = new sys_EquipTimingManager().GetEquipTimingModel("2", m_model.ID);
+            if (timings.Count > 0)
             {
-                m_model = ComChannel[0];
+                m_model = timings[0];
             }
             else
                 return;
@@ -174,8 +174,8 @@ namespace appEquip.EquipView
             // WorkMode and DOState are used directly as list indexes: modes 0 to 3 follow the
             // cboWorkMode items, states 0 to 2 follow the three cboDOState items.
             cboWorkMode.SelectedIndex = m_model.WorkMode;
-            dtpBeginTime.Value = (DateTime)(m_model.BeginTime);
-            dtpEndTime.Value = (DateTime)(m_model.EndTime);
+            dtpBeginTime.Value = m_model.BeginTime;
+            dtpEndTime.Value = m_model.EndTime;
         
             // DOTime holds minutes after midnight; only the time of day is shown, so any fixed
             // date works as the base. Example: 570 gives 09:30.
