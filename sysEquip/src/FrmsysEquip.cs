@@ -47,7 +47,7 @@ namespace sysEquip
         /// Closes the window at once for every authority other than 0, so only the system
         /// administrator reaches the list.
         /// </summary>
-        private void FrmUser_Load(object sender, EventArgs e)
+        private void FrmsysEquip_Load(object sender, EventArgs e)
         {
             if (userAuthority >= 1)
             {
@@ -69,7 +69,7 @@ namespace sysEquip
         /// Runs after Load, so the list is filled only for a window that stayed open. It is also
         /// reused after a delete to reload the list and return to mode 0.
         /// </summary>
-        private void FrmUser_Shown(object sender, EventArgs e)
+        private void FrmsysEquip_Shown(object sender, EventArgs e)
         {
             ShowDBInfo();
             EnableOrDisableEdit(0);
@@ -278,7 +278,7 @@ namespace sysEquip
                         // uses them.
                         string re = new sys_EquipManager().EquipExec("1", m_model);
                         MessageBox.Show(re, "提示信息：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        this.FrmUser_Shown(sender, e);
+                        this.FrmsysEquip_Shown(sender, e);
                     }
                 }
                 catch (System.Exception ex)
@@ -965,8 +965,8 @@ namespace sysEquip
             this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Name = "FrmsysEquip";
             this.Text = "设备信息";
-            this.Load += new System.EventHandler(this.FrmUser_Load);
-            this.Shown += new System.EventHandler(this.FrmUser_Shown);
+            this.Load += new System.EventHandler(this.FrmsysEquip_Load);
+            this.Shown += new System.EventHandler(this.FrmsysEquip_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.barManagerTop)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);

@@ -90,7 +90,7 @@ namespace sysFunction
             }
         }
 
-        private void FrmUser_Shown(object sender, EventArgs e)
+        private void FrmFunction_Shown(object sender, EventArgs e)
         {
             // Groups and icons must be loaded before any record is shown, because loading a record
             // looks up its group ID and icon key in them.
@@ -246,21 +246,21 @@ namespace sysFunction
             {
                 try
                 {
-                    string str = "您确定要删除【" + this.txtName.Text + "】？\r\n";
-                    if (MessageBox.Show(str, "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+                    string title = "您确定要删除【" + this.txtName.Text + "】？\r\n";
+                    if (MessageBox.Show(title, "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                     {
                         // Deletes by the model last loaded with a double-click, not by the grid's
                         // focused row; the confirmation shows the name field's text.
-                        string str2 = new sys_FunctionManager().FunctionExec("1", this.m_model);
-                        MessageBox.Show(str2, "提示信息：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        string result = new sys_FunctionManager().FunctionExec("1", this.m_model);
+                        MessageBox.Show(result, "提示信息：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         // Reruns the Shown setup: reload, rebuild icons, back to mode 0, model ID
                         // reset.
-                        this.FrmUser_Shown(sender, e);
+                        this.FrmFunction_Shown(sender, e);
                     }
                 }
-                catch (Exception exception)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(exception.Message);
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -277,19 +277,19 @@ namespace sysFunction
             // "N".
             this.m_model.IsAutoLoad = (this.rdoAutoLoad.SelectedIndex == 0) ? "Y" : "N";
             // The combo text is the image key, which is what the load path passes to IndexOfKey.
-            this.m_model.ICO = this.cmbICO.Text.ToString();
+            this.m_model.ICO = this.cmbICO.Text;
             switch (this.FormEditType)
             {
                 case 2:
                     {
-                        string str = new sys_FunctionManager().FunctionExec("0", this.m_model);
-                        MessageBox.Show(str, "提示信息：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        string result = new sys_FunctionManager().FunctionExec("0", this.m_model);
+                        MessageBox.Show(result, "提示信息：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
                     }
                 case 3:
                     {
-                        string str2 = new sys_FunctionManager().FunctionExec("2", this.m_model);
-                        MessageBox.Show(str2, "提示信息：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        string result = new sys_FunctionManager().FunctionExec("2", this.m_model);
+                        MessageBox.Show(result, "提示信息：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
                     }
             }
@@ -594,7 +594,7 @@ namespace sysFunction
             base.Name = "FrmsysFunction";
             this.Text = "软件子菜单";
             base.Load += new EventHandler(this.FrmFunction_Load);
-            base.Shown += new EventHandler(this.FrmUser_Shown);
+            base.Shown += new EventHandler(this.FrmFunction_Shown);
             ((ISupportInitialize) this.barManagerTop).EndInit();
             ((ISupportInitialize) this.panelControl1).EndInit();
             this.panelControl1.ResumeLayout(false);

@@ -151,7 +151,7 @@ namespace sysUser
             m_model = new sys_UserManager().GetModel(m_model.ID);
             this.txtName.Text = m_model.Name;
             this.txtPassword.Text = DES.DESDecrypt(m_model.UserPassword, "KEY_PFX" + m_model.Authority);
-            this.radioGroupAuthority.SelectedIndex = Convert.ToInt32(m_model.Authority);
+            this.radioGroupAuthority.SelectedIndex = m_model.Authority;
             this.txtDescription.Text = m_model.Remark;
             if (m_model.IsEnabled == "Y")
             {
@@ -221,7 +221,7 @@ namespace sysUser
             this.m_model.UserPassword = DES.DESEncrypt(this.txtPassword.Text.Trim(), "KEY_PFX" + this.radioGroupAuthority.SelectedIndex.ToString());
             this.m_model.IsEnabled = this.radioGroupStatus.SelectedIndex == 0 ? "Y" : "N";
 
-            this.m_model.Authority = Convert.ToInt32(this.radioGroupAuthority.SelectedIndex);
+            this.m_model.Authority = this.radioGroupAuthority.SelectedIndex;
             this.m_model.Remark = this.txtDescription.Text.Trim();
             switch (FormEditType)
             {

@@ -216,7 +216,7 @@ namespace sysUserRole {
             this.Text = "用户权限";
 
             this.Load += new System.EventHandler(this.FrmUserRole_Load);
-            this.Shown += new System.EventHandler(this.FrmUserGroup_Shown);
+            this.Shown += new System.EventHandler(this.FrmUserRole_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.barManagerTop)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);

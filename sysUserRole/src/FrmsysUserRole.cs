@@ -9,14 +9,14 @@ using WeifenLuo.WinFormsUI.Docking;
 
 namespace sysUserRole {
     public partial class FrmsysUserRole : DockContent {
-        int intType;
+        int FormEditType;
         private Int32 m_seluserid;
         private string m_selusername;
 
         private DataTable dt_UserGrouprSel = new DataTable();
         private DataTable dt_FunctionSel = new DataTable();
         private DataTable dt_ExistsRole = new DataTable();
-        private int userAuthority = (int)LoginUser.Authority;
+        private int userAuthority = LoginUser.Authority;
         bool m_SetClick = true;
 
         public FrmsysUserRole() {
@@ -31,7 +31,7 @@ namespace sysUserRole {
             }
         }
 
-        private void FrmUserGroup_Shown(object sender, EventArgs e) {
+        private void FrmUserRole_Shown(object sender, EventArgs e) {
             this.ShowDBInfo();
             this.EnableOrDisableEdit(false);
         }
@@ -117,7 +117,7 @@ namespace sysUserRole {
 
         #region 修改
         private void tsChange_ItemClick(object sender, ItemClickEventArgs e) {
-            intType = 2;
+            FormEditType = 2;
             EnableOrDisableEdit(true);
         }
         #endregion
@@ -131,7 +131,7 @@ namespace sysUserRole {
         #region 保存
         private void tsSave_ItemClick(object sender, ItemClickEventArgs e) {
             // Stays 0 until Change sets it to 2, so Save does nothing outside edit mode.
-            if (intType == 0) {
+            if (FormEditType == 0) {
                 return;
             }
             DialogResult myresult = MessageBox.Show("确定需要改变【" + m_selusername + "】的权限吗？确定请点击OK", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
@@ -147,7 +147,7 @@ namespace sysUserRole {
             }
 
             // Also reached on Cancel. Reloading drops any unsaved ticks.
-            intType = 0;
+            FormEditType = 0;
             EnableOrDisableEdit(false);
             ShowDBInfo();
         }
@@ -155,7 +155,7 @@ namespace sysUserRole {
 
         #region 放弃
         private void tsWaiver_ItemClick(object sender, ItemClickEventArgs e) {
-            intType = 0;
+            FormEditType = 0;
             EnableOrDisableEdit(false);
             ShowDBInfo();
         }
