@@ -270,7 +270,7 @@ namespace sysEquip
             {
                 try
                 {
-                    string title = "您确定要删除【" + txtName.Text + "】？\r\n";;
+                    string title = "您确定要删除【" + txtName.Text + "】？\r\n";
                     if (MessageBox.Show(title, "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                     {
                         // Deletes m_model, the record last loaded by double-click, not the grid's

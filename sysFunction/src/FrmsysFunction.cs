@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using JYBLL;
+using JYCommon;
 using JYMethord;
 using JYModel;
 using System;
@@ -64,7 +65,7 @@ namespace sysFunction
             // The list of the previous Shown is released before it is replaced.
             imglist.Dispose();
             imglist = new ImageList();
-            imglist.ImageSize = new Size(32, 32);
+            imglist.ImageSize = new Size(CParam.ImageSizeW, CParam.ImageSizeH);
             foreach (KeyValuePair<string, Image> pair in dicimage)
             {
                 imglist.Images.Add(pair.Key, pair.Value);
